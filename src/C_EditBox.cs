@@ -1,0 +1,48 @@
+namespace ModelSolver
+{
+	/// <summary>
+	/// Copies editbox content into the controller cache, element by element in parse order.
+	/// </summary>
+	public class C_EditBox
+	{
+		public static void Open(PData PD)
+		{
+			ControllerCache.AddOpen_nl("editbox");
+		}
+
+		public static void AddRow(PData PD)
+		{
+			ControllerCache.AddElement("row",  PD.Content);
+		}
+
+		public static void AddCol(PData PD)
+		{
+			ControllerCache.AddElement("col",  PD.Content);
+		}
+
+		public static void AddName(PData PD)
+		{
+			ControllerCache.AddElement("name", PD.Content);
+		}
+
+		public static void AddLabel(PData PD)
+		{
+			ControllerCache.AddElement("label", PD.Content);
+		}
+
+		public static void AddMin(PData PD)
+		{
+			ControllerCache.AddElement("min", PD.Content);
+		}
+
+		public static void AddMax(PData PD)
+		{
+			ControllerCache.AddElement("max", PD.Content);
+		}
+
+		public static void Close(PData PD)
+		{
+			ControllerCache.AddClose("editbox");
+		}
+	}
+}

@@ -1,0 +1,24 @@
+//======================================================================================
+//--------------------------------------------------------------------------------------
+//======================================================================================
+using System.Windows.Forms;
+
+
+namespace ModelSolver
+{
+public class IPC_Out_ImplicitData
+{
+static string nl = "\r\n"; //Notepad uses both characters as one return
+
+//..................................................................
+public static void Make(string VarData)
+	{
+	// Wraps the variable data in an implicitdata element before queueing it for the controller.
+	string Content = "<implicitdata>" + nl;
+	string End = "</implicitdata>" + nl;
+	IPC_OutBox.AddContent(Content + VarData + End);
+	}//EndMake
+}//EndClass
+
+//======================================================================================
+}//EndNamespace

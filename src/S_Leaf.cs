@@ -1,0 +1,57 @@
+namespace ModelSolver
+{	
+	public class S_Leaf
+	{
+		public static void Make()
+		{
+			// A leaf takes one name, one label and one parent, and its close callout finishes it.
+			new STag("leaf", 
+				STag.Types.OPENTAG,
+				STag.Processes.SKIPTEXT,
+				STag.Permits.ANYNUMBER,
+				new STag.CalloutDelegate(C_Leaf.Open));
+
+			new STag("name", 
+				STag.Types.OPENTAG,
+				STag.Processes.GETTEXT,
+				STag.Permits.ONEONLY,
+				new STag.CalloutDelegate(C_Leaf.AddName));
+	
+			new STag("/name", 
+				STag.Types.CLOSETAG,
+				STag.Processes.SKIPTEXT,
+				STag.Permits.ONEONLY,
+				null);					
+			
+			new STag("label", 
+				STag.Types.OPENTAG,
+				STag.Processes.GETTEXT,
+				STag.Permits.ONEONLY,
+				new STag.CalloutDelegate(C_Leaf.AddLabel));
+
+			new STag("/label", 
+				STag.Types.CLOSETAG,
+				STag.Processes.SKIPTEXT,
+				STag.Permits.ONEONLY,
+				null);					
+
+			new STag("parent", 
+				STag.Types.OPENTAG,
+				STag.Processes.GETTEXT,
+				STag.Permits.ONEONLY,
+				new STag.CalloutDelegate(C_Leaf.AddParent));
+
+			new STag("/parent", 
+				STag.Types.CLOSETAG,
+				STag.Processes.SKIPTEXT,
+				STag.Permits.ONEONLY,
+				null);					
+
+			new STag("/leaf", 
+				STag.Types.CLOSETAG,
+				STag.Processes.SKIPTEXT,
+				STag.Permits.ONEONLY,
+				new STag.CalloutDelegate(C_Leaf.Close));									
+		}
+	}
+}
