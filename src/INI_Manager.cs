@@ -30,7 +30,7 @@ namespace ModelSolver
 		{
 			string Name = MakeName();
 			// if there's no INI file, do nothing -- INI values are all defaults.
-			if (File.Exists(Name))
+			if (System.IO.File.Exists(Name))
 			{
 				string Content = IO_Reader.Read(Name);
 				if (Content != null) Msg_Parser.ParseINI(Content);

@@ -47,7 +47,7 @@ namespace ModelSolver
 				return;
 			}
 
-			if(!File.Exists(IPC_Pipe.In))
+			if(!System.IO.File.Exists(IPC_Pipe.In))
 			{
 				return;
 			}
@@ -88,7 +88,7 @@ namespace ModelSolver
 
 				// The inbox file is deleted before the message is parsed, so the next message can
 				// arrive while this one is handled.
-				File.Delete(IPC_Pipe.In);
+				System.IO.File.Delete(IPC_Pipe.In);
 
 				Msg_Parser.Call(Message);					
 				

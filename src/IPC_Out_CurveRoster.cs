@@ -14,8 +14,9 @@ public class IPC_Out_CurveRoster {
 	public static void Send() {
 		string Open  = "<curveroster>" + nl;
 		string Close = "</curveroster>" + nl;
-		// Vars is never cleared, so every Send repeats all the names added since start-up.
 		IPC_OutBox.AddContent(Open + Vars.ToString() + Close);
+		// Cleared once sent, so the next roster lists each name once.
+		Vars.Length = 0;
 	}
 	// ..........................................................................
 	private static StringBuilder Vars = new StringBuilder(10000);

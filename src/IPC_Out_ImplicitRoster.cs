@@ -7,7 +7,7 @@ public class IPC_Out_ImplicitRoster
 {
 static string nl="\r\n";
 /// <summary>
-/// Names build up across calls and are not cleared by Send.
+/// Names build up across calls until Send, which clears them.
 /// </summary>
 static StringBuilder Vars=new StringBuilder(10000);
 static string OpenVar="<implicit>";
@@ -26,6 +26,7 @@ public static void Send()
 string OB="<implicitroster>"+nl;
 string CB="</implicitroster>"+nl;
 IPC_OutBox.AddContent(OB+Vars.ToString()+CB);
+Vars.Length=0;
 } // Send
 } // IPC_Out_ImplicitRoster
 } // ModelSolver

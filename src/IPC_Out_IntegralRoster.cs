@@ -7,8 +7,7 @@ namespace ModelSolver
     {
      static string nl = "\r\n";
      /// <summary>
-     /// Make calls accumulate here. Send does not clear the builder, so every Send includes
-     /// everything appended since startup.
+     /// Make calls accumulate here until Send, which clears the builder.
      /// </summary>
      static StringBuilder Vars = new StringBuilder(10000);
      static string OpenVar = "<integral>";
@@ -28,6 +27,7 @@ namespace ModelSolver
         string Close = "</integralroster>" + nl;
 
         IPC_OutBox.AddContent(Open + Vars.ToString() + Close);
+        Vars.Length = 0;
        }
 
     }

@@ -12,7 +12,7 @@ namespace ModelSolver
 	{
 		private static string nl = System.Environment.NewLine;
 		/// <summary>
-		/// Parms is static and never cleared, so each Send repeats every parm added since startup.
+		/// Parms collects the parms for one Send, which clears it.
 		/// </summary>
 		private static StringBuilder Parms = new StringBuilder(10000);
 		private static string OpenParm = "<parm>";
@@ -36,6 +36,7 @@ namespace ModelSolver
 			string Close = "</parmroster>" + nl;
 			// The parm list is sent wrapped in a parmroster element.
 			IPC_OutBox.AddContent(Open + Parms.ToString() + Close);
+			Parms.Length = 0;
 		}	
 	}
 }

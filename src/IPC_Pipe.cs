@@ -33,9 +33,9 @@ namespace ModelSolver
 		{
 			// File.Delete does not throw when the file is absent, but it does throw if Open was
 			// never called and the paths are null.
-			File.Delete(In);
+			System.IO.File.Delete(In);
 
-			File.Delete(Out);
+			System.IO.File.Delete(Out);
 		}
 
 		public static void SetID(string IDArg)

@@ -86,7 +86,7 @@ namespace ModelSolver
 
 		public static bool Verify(string FileName)
 		{
-			return File.Exists(FileName);
+			return System.IO.File.Exists(FileName);
 		}		
 	}
 }

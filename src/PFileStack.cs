@@ -42,6 +42,7 @@ namespace ModelSolver
             Index++;
             Stack[Index] = new PFileData();
             Stack[Index].File = PD.File;
+            PD.File = new File(); // the included file's names go in a record of its own
             Stack[Index].PathName = PD.PathName;
             Stack[Index].FileContent = PD.FileContent;
             Stack[Index].PosInFile = PD.PosInFile;

@@ -42,7 +42,7 @@ namespace ModelSolver
 		}
 
 		public STag(string NameArg, Types TypeArg, Processes ProcessArg, Permits PermitArg,
-			CalloutDelegate CalloutArg)
+			CalloutDelegate CalloutArg = null)
 		{
 			Name = NameArg;
 			Type = TypeArg;

@@ -506,7 +506,7 @@ namespace ModelSolver {
 
 
 
-		public static void AddInterval (PData PD) { }
+		public static void AddInterval (PData PD) { IPC_Timer.SetInterval ((int) CTools.GetNumber (PD)); }
 
 
 
@@ -1172,6 +1172,7 @@ namespace ModelSolver {
 
 
 		public static void Empty (PData PD) { 
+			new Work_Stop ();
 			}//Empty
 
 

@@ -1,0 +1,38 @@
+using System.Text;
+
+namespace ModelSolver
+ {
+
+  public class IPC_Out_ValuesFrame
+    {
+     static string nl = "\r\n";
+     /// <summary>
+     /// One val element per value, in the order Make is called.
+     /// </summary>
+     static StringBuilder Vals = new StringBuilder(10000);
+     static string OpenVal = "<val>";
+     static string CloseVal = "</val>" + nl;
+
+     public static void Reset()
+       {
+	Vals.Length = 0;
+       }
+
+     public static void Make(double Val)
+       {
+	Vals.Append(OpenVal + Real.GetImage(Val) + CloseVal);
+       }
+
+     /// <summary>
+     /// Wraps the values in one valuesframe block.
+     /// </summary>
+     public static void Send()
+       {
+	string Open  = "<valuesframe>" + nl;
+        string Close = "</valuesframe>" + nl;
+
+        IPC_OutBox.AddContent(Open + Vals.ToString() + Close);
+       }
+
+    }
+ }

@@ -1,0 +1,8 @@
+namespace ModelSolver
+{
+	public class Map_Point
+	{
+		public double X;
+		public double Y;
+	}
+}

@@ -1,0 +1,139 @@
+using System;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace ModelSolver.Tests
+{
+    /// <summary>
+    /// The solver's run-time parts: each model is parsed, restarted and run through the SolverIn
+    /// messages the controller sends, and read back by name.
+    /// </summary>
+    public class SolverTests
+    {
+        static string Model(string Body, string Math)
+        {
+            return "<model><structure><name>S</name>" + Body + "</structure><math>" + Math + "</math></model>";
+        }
+
+        static string Block(string Name, string Statements)
+        {
+            return "<block><name>" + Name + "</name>" + Statements + "</block>";
+        }
+
+        static string Def(string Name, string Val)
+        {
+            return "<def><name>" + Name + "</name><val>" + Val + "</val></def>";
+        }
+
+        // y' = -y from y = 1, so y = e^-x.
+        static readonly string Decay = Model(
+            "<equations><diffeq><name>E</name><integralname>y</integralname><initialval>1</initialval>"
+            + "<dervname>dy</dervname><errorlim>0.0001</errorlim></diffeq></equations>"
+            + "<definitions>" + Block("D", Def("dy", "- y")) + "</definitions>", "<dervs>S.D</dervs>");
+
+        static void Load(string Text)
+        {
+            Assert.Contains("<done/>", Solver.Load(Text));
+            Assert.Contains("<restartdone/>", Send("<restart/>"));
+        }
+
+        static string Send(string Body)
+        {
+            return Solver.Send("<solverin>" + Body + "</solverin>");
+        }
+
+        static string Go(string Kind, double T, double D)
+        {
+            return "<" + Kind + "><solutionint>" + T + "</solutionint><displayint>" + D + "</displayint></" + Kind + ">";
+        }
+
+        static double Value(string Name)
+        {
+            return Solver.Value("S." + Name);
+        }
+
+        [Fact]
+        public void GoForReachesTheAnalyticValueAndGoToStopsAtTheNextMultiple()
+        {
+            Load(Decay);
+            Assert.Contains("<solutiondone/>", Send(Go("gofor", 1, 0.5)));
+            Assert.Equal(1, Solver.Value("System.X"), 12);
+            Assert.InRange(Value("y"), Math.Exp(-1) - 0.002, Math.Exp(-1) + 0.002);
+            Assert.Contains("<solutiondone/>", Send(Go("goto", 0.75, 0.25)));
+            Assert.Equal(1.5, Solver.Value("System.X"), 12);
+            Assert.InRange(Value("y"), Math.Exp(-1.5) - 0.002, Math.Exp(-1.5) + 0.002);
+        }
+
+        [Fact]
+        public void StopSolutionEndsTheRunningSolutionOnly()
+        {
+            Load(Decay);
+            string Reply = Send(Go("gofor", 1000, 1) + "<stopsolution/>");
+            Assert.Contains("<solutionstopped/>", Reply);
+            Assert.DoesNotContain("<solutiondone/>", Reply);
+            Assert.InRange(Solver.Value("System.X"), 0, 1);
+            Reply = Send(Go("gofor", 1, 1));
+            Assert.Contains("<solutiondone/>", Reply);
+            Assert.DoesNotContain("<solutionstopped/>", Reply);
+        }
+
+        [Fact]
+        public void SettlingReportsMetricsAndMakesTheSettledValuesInitial()
+        {
+            Load(Decay);
+            string Reply = Send("<requestsettling>2</requestsettling>");
+            Assert.Contains("<settlingmetrics>Settling Time : 2", Reply);
+            Assert.Contains("<settledone/>", Reply);
+            double Settled = Value("y");
+            Assert.InRange(Settled, Math.Exp(-2) - 0.002, Math.Exp(-2) + 0.002);
+            Send("<restart/>");
+            Assert.Equal(0, Solver.Value("System.X"));
+            Assert.Equal(Settled, Value("y"));
+        }
+
+        [Fact]
+        public void TimerCountingDownFiresOnTimedOutAtZero()
+        {
+            Load(Model("<variables><timervar><name>t</name></timervar><var><name>fired</name><val>-1</val></var></variables>"
+                + "<definitions>"
+                + Block("C", "<timer><name>t</name><val>0.37</val><state>DOWN</state></timer>")
+                + Block("W", "<ontimedout><name>t</name>" + Def("fired", "System.X") + "</ontimedout>")
+                + "</definitions>", "<context>S.C</context><wrapup>S.W</wrapup>"));
+            Assert.Equal(-1, Value("fired"));
+            Assert.Contains("<solutiondone/>", Send(Go("gofor", 1, 1)));
+            Assert.Equal(0.37, Value("fired"), 9);
+            Assert.Equal(-0.63, Value("t"), 9);
+        }
+
+        [Fact]
+        public void WhiteNoiseStaysInItsLimitsAndNormalDrawsRepeatAfterRestart()
+        {
+            Load(Model("<variables><whitenoise><name>w</name><lowerlim>2</lowerlim><upperlim>3</upperlim></whitenoise>"
+                + "<normaldist><name>n</name></normaldist>"
+                + "<var><name>lo</name><val>100</val></var><var><name>hi</name><val>-100</val></var><var><name>sum</name><val>0</val></var></variables>"
+                + "<definitions>" + Block("W", Def("lo", "lo MIN w") + Def("hi", "hi MAX w") + Def("sum", "sum + n")) + "</definitions>",
+                "<wrapup>S.W</wrapup>"));
+            Send(Go("gofor", 1, 1));
+            Assert.InRange(Value("lo"), 2, 2.2);
+            Assert.InRange(Value("hi"), 2.8, 3);
+            double Sum = Value("sum");
+            Send("<restart/>" + Go("gofor", 1, 1));
+            Assert.Equal(Sum, Value("sum"));
+            Send("<scramble/><restart/>" + Go("gofor", 1, 1));
+            Assert.NotEqual(Sum, Value("sum"));
+        }
+
+        [Fact]
+        public void MapRequestReturnsItsHundredPoints()
+        {
+            Load(Model("<variables><var><name>x</name><val>3</val></var><var><name>y</name><val>0</val></var></variables>"
+                + "<definitions>" + Block("M", Def("y", "x * 2")) + "</definitions>", "<wrapup>S.M</wrapup>"));
+            string Reply = Send("<requestmap><id>7</id><task>t</task><block>S.M</block><x>S.x</x><y>S.y</y><min>0</min><max>10</max></requestmap>");
+            Assert.StartsWith("<map>\r\n<id>7</id>\r\n<task>t</task>\r\n<block>S.M</block>\r\n<point><x>0</x><y>0</y></point>", Reply);
+            Assert.Equal(100, Regex.Matches(Reply, "<point>").Count);
+            Assert.Contains("<point><x>5</x><y>10</y></point>", Reply);
+            Assert.Equal(3, Value("x"));
+            Assert.Equal(6, Value("y"));
+        }
+    }
+}
