@@ -295,8 +295,8 @@ namespace ModelSolver
 
      public static void Reset()
        {
-        // Only the counter is reset. The Curves list keeps its entries.
         Count = 0;
+        Curves.Clear();
        }
 
 

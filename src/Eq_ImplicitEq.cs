@@ -27,9 +27,6 @@ namespace ModelSolver {
 		public	double			Estimator;
 		public	double			EstimatorLimited;
 
-		/// <summary>
-		/// Reset clears Count but not Implicits, so the list keeps earlier equations.
-		/// </summary>
 		public static int		Count = 0;
 		private static ArrayList Implicits = new ArrayList();
 		/// <summary>
@@ -135,6 +132,7 @@ namespace ModelSolver {
 	//----------------------------------------------
 		public static void Reset() {
 			Count = 0;
+			Implicits.Clear();
 		}
 	//---------------------------
 		public static Eq_ImplicitEq Get(RunData RD) {

@@ -14,7 +14,7 @@ namespace ModelSolver
      Var_Base RateConst;
 
      /// <summary>
-     /// Every constructed lag is registered here for lookup by name and is never removed.
+     /// Every constructed lag is registered here for lookup by name until the next parse.
      /// </summary>
      static ArrayList Lags = new ArrayList();
      static bool IsActive = false;
@@ -99,6 +99,11 @@ namespace ModelSolver
      /*
       *     TurnOn and TurnOff
       */
+
+     public static new void Reset()
+       {
+	Lags.Clear();
+       }
 
      public static void TurnOn()
        {

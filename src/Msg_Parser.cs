@@ -22,6 +22,12 @@ namespace ModelSolver
 				PD.Activity = "Parsing Message";
 				IPC_Out_ParserReport.Make(PD);
 			}
+			catch (System.Exception)
+			{
+				// A request that fails in any other way, such as a name or index that matches
+				// nothing, is reported too, so the inbox is not left locked.
+				IPC_Out_DocRequestFailed.Make();
+			}
 		}
 
 		/// <summary>

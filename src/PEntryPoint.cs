@@ -101,8 +101,11 @@ namespace ModelSolver
             // Additional
             Eq_IntBase.Reset();  // ifs and states
             Eq_ImplicitEq.Reset();  // ifs and states
+            Eq_Lag.Reset();      // lags
+            Var_TimerVar.Vars.Clear(); // timers
             Curve.Reset();       // curves and lookup tables
             WorkBlock.Reset();   // work blocks
+            WorkEntryPoint.Reset(); // math entry blocks
             WorkStack.Reset();   // macro workers
         }
 

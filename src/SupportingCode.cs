@@ -309,6 +309,7 @@ namespace ModelSolver {
 				} // try
 			catch (RunData		RD2) { // catching exceptions
 				RD=RD2;
+				PageManager.TurnOn ();
 				if (RD.Stop) {
 					StatusBarManager.AddText ("Stopped");
 					IPC_Out_SettleStopped.Report ();
@@ -909,6 +910,7 @@ namespace ModelSolver {
 			Count=0;
 			Ints.Clear ();
 			AllInputsValidated=false;
+			Eq_IntInterval.SystemDx=null; // the last model's System.Dx
 			}//Reset
 
 

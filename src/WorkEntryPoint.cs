@@ -73,6 +73,12 @@ public class WorkEntryPoint {
 		WrapupBlock.Calc();
 	}
 	// ..........................................................................
+	public static void Reset() {
+		// Names and cached blocks of the last model must not outlive it.
+		Context = Parms = Dervs = Wrapup = null;
+		ContextBlock = ParmsBlock = DervsBlock = WrapupBlock = null;
+	}
+	// ..........................................................................
 	public static void CalcActionButton(RunData RD) {
 		// Unlike the other entry points, nothing is cached here: the block named by RD.WorkingName
 		// is looked up on every call.

@@ -5,7 +5,7 @@ namespace ModelSolver.Tests
 {
     /// <summary>
     /// The model language: each model is parsed, run by a restart or a short gofor, and read back.
-    /// Every model has its own structure name, because curves, lags and timers outlive a parse.
+    /// Every model has its own structure name, so no test can read another's names.
     /// </summary>
     public class LanguageTests
     {
@@ -60,13 +60,14 @@ namespace ModelSolver.Tests
                 + "<timervar><name>t</name><val>4</val><state>UP</state></timervar></variables>"
                 + "<definitions><block><name>W</name><def><name>sum</name><val>v + p + c</val></def></block></definitions>",
                 "<wrapup>W</wrapup>"));
+            // The parsed state holds only until a restart, which takes the holder back to its IC (OFF).
+            Assert.Equal(1, Solver.Value("VPC.t_State"));
             Assert.Contains("<restartdone/>", Restart());
             Assert.Equal(1.5, Solver.Value("VPC.v"));
             Assert.Equal(2, Solver.Value("VPC.p"));
             Assert.Equal(3, Solver.Value("VPC.c"));
             Assert.Equal(6.5, Solver.Value("VPC.sum"));
             Assert.Equal(4, Solver.Value("VPC.t"));
-            Assert.Equal(1, Solver.Value("VPC.t_State"));
         }
 
         [Fact]

@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using ModelSolver;
 using Xunit;
 
@@ -41,8 +44,13 @@ namespace ModelSolver.Tests
 
         static void Fresh()
         {
-            Assert.Contains("<done/>", Solver.Load(Model));
+            Load(Model);
             Assert.Contains("<restartdone/>", Msg("<restart/>"));
+        }
+
+        static void Load(string Text)
+        {
+            Assert.Contains("<done/>", Solver.Load(Text));
         }
 
         static int Count(string Text, string Part)
@@ -86,7 +94,7 @@ namespace ModelSolver.Tests
             Msg("<restart/>");
             Assert.Equal(1, Solver.Value("M.k"));
 
-            Solver.Load(Model.Replace("k * 2", "LOG 0"));
+            Load(Model.Replace("k * 2", "LOG 0"));
             string Reply = Msg("<restart/>");
             Assert.Contains("<restartfailed/>", Reply);
             Assert.Contains("<errorno>26250</errorno>", Reply);
@@ -157,13 +165,10 @@ namespace ModelSolver.Tests
             Assert.Contains("Derivative : M.dXdt", Data);
             Assert.Equal(Data, Msg("<requestintegraldata>0</requestintegraldata>"));
 
-            // The implicit list outlives a reload, so the index is read from the roster.
-            string Roster = Msg("<requestimplicitroster/>");
-            int Position = Count(Roster.Substring(0, Roster.IndexOf("<implicit>M.U</implicit>")), "<implicit>");
             Data = Msg("<requestimplicitdatabyname>M.U</requestimplicitdatabyname>");
             Assert.Contains("<implicitdata>\nName : M.U", Data);
             Assert.Contains("End : M.UEnd", Data);
-            Assert.Equal(Data, Msg("<requestimplicitdata>" + Position + "</requestimplicitdata>"));
+            Assert.Equal(Data, Msg("<requestimplicitdata>0</requestimplicitdata>"));
 
             Data = Msg("<requestcurvedatabyname>M.Sat</requestcurvedatabyname>");
             Assert.Contains("<curvedata>\nName : M.Sat", Data);
@@ -218,6 +223,31 @@ namespace ModelSolver.Tests
                 IPC_Timer.TurnOff();
                 IPC_Timer.SetIntervalToDefault();
             }
+        }
+
+        [Fact]
+        public void GeneralMessageShowsItsTextInAMessageBox()
+        {
+            // The box is modal: a timer ticking in its loop reads it (Mono's MessageBox form keeps
+            // the text in msgbox_text) and clicks OK.
+            string Shown = null;
+            System.Windows.Forms.Timer Closer = new System.Windows.Forms.Timer();
+            Closer.Interval = 50;
+            Closer.Tick += delegate
+            {
+                foreach (Form F in new List<Form>(Application.OpenForms.Cast<Form>()))
+                    if (F != Solver.Window)
+                    {
+                        Shown = F.Text + " : " + F.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(F);
+                        F.Controls.OfType<Button>().First().PerformClick();
+                    }
+            };
+            Closer.Start();
+            string Reply;
+            try { Reply = Msg("<generalmessage>Hello there</generalmessage><requesttitle/>"); }
+            finally { Closer.Stop(); }
+            Assert.Equal(AppMain.AppName + " : General Message : Hello there", Shown);
+            Assert.Contains("<title>", Reply);
         }
     }
 }

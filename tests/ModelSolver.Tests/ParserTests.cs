@@ -91,6 +91,7 @@ namespace ModelSolver.Tests
 
             Reply = Solver.Send("<solverin><setvalue><var>Demo.a</var><val>x</val></setvalue></solverin>");
             Assert.Contains("<errorno>4040</errorno>", Reply);
+            Assert.Contains("<docrequestfailed/>", Solver.Send("<solverin><requestvardata>999</requestvardata></solverin>"));
 
             Assert.Contains("<restartdone/>", Solver.Send("<solverin>\n<restart/>\n</solverin>"));
             Assert.Equal(1, Solver.Value("Demo.a"));

@@ -21,7 +21,7 @@ namespace ModelSolver.Tests
 
         static Solver()
         {
-            Dir = Path.Combine(Path.GetTempPath(), "ModelSolverTests");
+            Dir = Path.Combine(Path.GetTempPath(), "ModelSolverTests" + System.Diagnostics.Process.GetCurrentProcess().Id);
             Directory.CreateDirectory(Dir);
             Window = new MainWindow();
             Pipe();
