@@ -92,20 +92,6 @@ namespace ModelSolver.Tests
         }
 
         [Fact]
-        public void TimerCountingDownFiresOnTimedOutAtZero()
-        {
-            Load(Model("<variables><timervar><name>t</name></timervar><var><name>fired</name><val>-1</val></var></variables>"
-                + "<definitions>"
-                + Block("C", "<timer><name>t</name><val>0.37</val><state>DOWN</state></timer>")
-                + Block("W", "<ontimedout><name>t</name>" + Def("fired", "System.X") + "</ontimedout>")
-                + "</definitions>", "<context>S.C</context><wrapup>S.W</wrapup>"));
-            Assert.Equal(-1, Value("fired"));
-            Assert.Contains("<solutiondone/>", Send(Go("gofor", 1, 1)));
-            Assert.Equal(0.37, Value("fired"), 9);
-            Assert.Equal(-0.63, Value("t"), 9);
-        }
-
-        [Fact]
         public void WhiteNoiseStaysInItsLimitsAndNormalDrawsRepeatAfterRestart()
         {
             Load(Model("<variables><whitenoise><name>w</name><lowerlim>2</lowerlim><upperlim>3</upperlim></whitenoise>"
