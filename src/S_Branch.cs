@@ -4,7 +4,8 @@ namespace ModelSolver
 	{
 		public static void Make()
 		{
-			// A branch takes one name, one label and one parent, and its close callout finishes it.
+			// A branch takes one name, one label and one parent, cached as a leaf's are, and its close
+			// callout finishes it.
 			new STag("branch", 
 				STag.Types.OPENTAG,
 				STag.Processes.SKIPTEXT,
@@ -15,7 +16,7 @@ namespace ModelSolver
 				STag.Types.OPENTAG,
 				STag.Processes.GETTEXT,
 				STag.Permits.ONEONLY,
-				new STag.CalloutDelegate(C_Branch.AddName));
+				new STag.CalloutDelegate(C_Leaf.AddName));
 	
 			new STag("/name", 
 				STag.Types.CLOSETAG,
@@ -27,7 +28,7 @@ namespace ModelSolver
 				STag.Types.OPENTAG,
 				STag.Processes.GETTEXT,
 				STag.Permits.ONEONLY,
-				new STag.CalloutDelegate(C_Branch.AddLabel));
+				new STag.CalloutDelegate(C_Leaf.AddLabel));
 
 			new STag("/label", 
 				STag.Types.CLOSETAG,
@@ -39,7 +40,7 @@ namespace ModelSolver
 				STag.Types.OPENTAG,
 				STag.Processes.GETTEXT,
 				STag.Permits.ONEONLY,
-				new STag.CalloutDelegate(C_Branch.AddParent));
+				new STag.CalloutDelegate(C_Leaf.AddParent));
 
 			new STag("/parent", 
 				STag.Types.CLOSETAG,
