@@ -204,7 +204,7 @@ namespace ModelSolver
 		}		
 
 		/////////////////////////////////////////////////////////
-		public virtual string ExtraData()
+		public override string ExtraData()
 		{
 			string Content = "";
 

@@ -20,6 +20,7 @@ namespace ModelSolver.Tests
 <parm><name>k</name><val>0.5</val></parm>
 <var><name>Kicks</name><val>0</val></var>
 <var><name>Twice</name><val>0</val></var>
+<timervar><name>Clock</name><val>0</val><state>OFF</state></timervar>
 </variables>
 <equations>
 <diffeq><name>XEq</name><integralname>X</integralname><initialval>10</initialval><dervname>dXdt</dervname><errorlim>0.0001</errorlim></diffeq>
@@ -159,6 +160,7 @@ namespace ModelSolver.Tests
             string Data = Msg("<requestvardatabyname>M.k</requestvardatabyname>");
             Assert.Contains("Name : M.k\nType : Parameter", Data);
             Assert.Equal(Data, Msg("<requestvardata>" + Index + "</requestvardata>"));
+            Assert.Contains("State Holder : M.Clock_State\nState : Off", Msg("<requestvardatabyname>M.Clock</requestvardatabyname>"));
 
             Data = Msg("<requestintegraldatabyname>M.X</requestintegraldatabyname>");
             Assert.Contains("<integraldata>\nName : M.X", Data);
