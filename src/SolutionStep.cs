@@ -140,6 +140,8 @@ namespace ModelSolver
 
 				// Allow the graph to be drawn and other user-processes to operate.
 				// This setting allows Paint to go through even when we're doing events in a loop.
+				// The pipe is serviced here too, since Mono's timer does not tick inside its own tick.
+				IPC_Pipe.Service();
 				Application.DoEvents();
 			} while (!SD.Done);
 

@@ -68,10 +68,18 @@ namespace ModelSolver.Tests
         public void StopSolutionEndsTheRunningSolutionOnly()
         {
             Load(Decay);
-            string Reply = Send(Go("gofor", 1000, 1) + "<stopsolution/>");
+            // The stop is written as the controller writes it: once the run has moved.
+            Var_Base X = Var_Base.Get(SystemNames.X);
+            System.Threading.Thread Controller = new System.Threading.Thread(() =>
+            {
+                while (X.Val == 0) System.Threading.Thread.Sleep(1);
+                System.IO.File.WriteAllText(IPC_Pipe.In, "<solverin><stopsolution/></solverin>");
+            });
+            Controller.Start();
+            string Reply = Send(Go("gofor", 1000, 0.01));
             Assert.Contains("<solutionstopped/>", Reply);
             Assert.DoesNotContain("<solutiondone/>", Reply);
-            Assert.InRange(Solver.Value("System.X"), 0, 1);
+            Assert.InRange(Solver.Value("System.X"), 0.01, 999);
             Reply = Send(Go("gofor", 1, 1));
             Assert.Contains("<solutiondone/>", Reply);
             Assert.DoesNotContain("<solutionstopped/>", Reply);
