@@ -86,9 +86,9 @@ namespace ModelSolver
           }
          else
           {
-           double Decay = Math.Exp(RateConst.Val * Eq_IntInterval.GetDx());
+           double Decay = Math.Exp(-RateConst.Val * Eq_IntInterval.GetDx());
 
-           Val = LastVal * (1.0 - Decay) + Input.Val * Decay;
+           Val = LastVal * Decay + Input.Val * (1.0 - Decay);
           }
 
         // The derivative is the average slope over the step. A zero Dx would divide by zero.

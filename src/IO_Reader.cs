@@ -11,10 +11,8 @@ namespace ModelSolver
 		{
 			try
 			{
-				StreamReader Reader = new StreamReader(Filename);
-				string Content = Reader.ReadToEnd();
-				Reader.Close();
-				return Content;
+				using (StreamReader Reader = new StreamReader(Filename))
+					return Reader.ReadToEnd();
 			}
 			catch
 			{

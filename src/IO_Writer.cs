@@ -11,9 +11,8 @@ namespace ModelSolver
 		{
 			try
 			{	
-				StreamWriter Writer = new StreamWriter(Filename);				
-				Writer.Write(Content);				
-				Writer.Close();
+				using (StreamWriter Writer = new StreamWriter(Filename))
+					Writer.Write(Content);
 				StatusBarManager.ShowText("Writing " + Filename + " ... Done");
 			}
 			catch
@@ -27,9 +26,8 @@ namespace ModelSolver
 			try
 			{
 				// Passing true appends to the file and creates it if it is missing.
-				StreamWriter Writer = new StreamWriter(Filename, true);				
-				Writer.Write(Content);				
-				Writer.Close();
+				using (StreamWriter Writer = new StreamWriter(Filename, true))
+					Writer.Write(Content);
 				StatusBarManager.ShowText("Appending " + Filename + " ... Done");
 			}
 			catch

@@ -55,15 +55,17 @@ namespace ModelSolver
 			try
 			{
 				Locked = true;
-				StreamReader Reader = new StreamReader(IPC_Pipe.In);
-				// The reader is not closed if the read throws.
-				Message = Reader.ReadToEnd();
-				Reader.Close();
+				using (StreamReader Reader = new StreamReader(IPC_Pipe.In))
+					Message = Reader.ReadToEnd();
 
+				// The inbox file is deleted before the message is parsed, so the next message can
+				// arrive while this one is handled. A message whose file can't be deleted is read
+				// again later.
+				System.IO.File.Delete(IPC_Pipe.In);
 			}
 			catch(Exception E)
 			{	
-				// Read errors release the lock and stay silent unless ShowPipeErrors is set.
+				// Read and delete errors release the lock and stay silent unless ShowPipeErrors is set.
 				Locked = false;
 
 				if(!ShowPipeErrors)
@@ -85,10 +87,6 @@ namespace ModelSolver
 			{				
 				Archive.Append(Message);
 				ArchiveCount++;
-
-				// The inbox file is deleted before the message is parsed, so the next message can
-				// arrive while this one is handled.
-				System.IO.File.Delete(IPC_Pipe.In);
 
 				Msg_Parser.Call(Message);					
 				

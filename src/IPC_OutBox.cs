@@ -58,9 +58,8 @@ namespace ModelSolver
 			string Message = Content.ToString();
 			try
 			{
-				StreamWriter Writer = new StreamWriter(IPC_Pipe.Out);
-				Writer.Write(Message);
-				Writer.Close();
+				using (StreamWriter Writer = new StreamWriter(IPC_Pipe.Out))
+					Writer.Write(Message);
 			}
 			catch(Exception)
 			{

@@ -105,11 +105,13 @@ namespace ModelSolver
          // Settings are saved after the base handler runs, even if that handler sets Cancel.
          base.OnClosing(CEA);
 
-         INI_Manager.WindowWide = Size.Width;
-         INI_Manager.WindowHigh = Size.Height;
+         // A minimized or maximized window saves the bounds it has in the "Normal" state.
+         Rectangle Normal = WindowState == FormWindowState.Normal ? Bounds : RestoreBounds;
+         INI_Manager.WindowWide = Normal.Width;
+         INI_Manager.WindowHigh = Normal.Height;
 
-         INI_Manager.WindowLeft = Location.X;
-         INI_Manager.WindowTop = Location.Y;
+         INI_Manager.WindowLeft = Normal.X;
+         INI_Manager.WindowTop = Normal.Y;
 
          INI_Manager.WindowState = 0;  // MainWindow only works to restore the "Normal" state.
 

@@ -2,10 +2,10 @@ namespace ModelSolver {
 public class Map_Manager {
 	//--------------------------------------------------------------------------
 	public static void Calc(Map_Data MD) {
+		double XVal = MD.X.Val;
 		try {
 			const int N = 100;
 
-			double XVal = MD.X.Val;
 			// For example, Min 0 and Max 10 give Delta 0.1, so X runs from 0 to 9.9; Max itself is
 			// never sampled.
 			double Delta = (MD.Max - MD.Min) / N;
@@ -26,6 +26,7 @@ public class Map_Manager {
 			Map_Message.Make(MD);
 		}
 		catch(RunData Run) {
+			MD.X.Val = XVal;
 			IPC_Out_RunReport.Make(Run);
 		}
 	}

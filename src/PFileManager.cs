@@ -47,8 +47,8 @@ namespace ModelSolver
 				// PD itself is thrown as the exception, carrying the error fields set just above.
 				throw (PD);
 			}
-			PD.FileContent = InFile.ReadToEnd();
-			InFile.Close();
+			using (InFile)
+				PD.FileContent = InFile.ReadToEnd();
 			
 			// Removes carriage returns so later parsing only has to handle "\n" line breaks.
 			PD.FileContent = PD.FileContent.Replace("\r", "");

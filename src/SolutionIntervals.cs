@@ -49,6 +49,9 @@ namespace ModelSolver
 			}
 			catch
 			{
+				// Any other error fails the run too, so the controlling program is not left waiting.
+				IPC_Out_SolutionFailed.Report ();
+				StatusBarManager.AddText ( "Failed");
 			}
 		}
 

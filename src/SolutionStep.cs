@@ -10,7 +10,7 @@ namespace ModelSolver
 	{
 		/// <summary>
 		/// The working error is treated as a ratio to its limit. Below 0.5 the step grows, and
-		/// above 1.5 the step is rejected and shrunk.
+		/// at 1.5 or above the step is rejected and shrunk.
 		/// </summary>
 		private static double ERRLOWERBOUND = .5;
 		private static double ERRUPPERBOUND = 1.5;
@@ -83,8 +83,8 @@ namespace ModelSolver
 					Eq_ImplicitEq.RestoreInitVals();
 					Var_TimerVar.Restore();
 				}
-				// An error above 1.5 shrinks the step; for example, an error of 4 halves it.
-				if (SD.WorkingError > ERRUPPERBOUND)
+				// An error of 1.5 or more shrinks the step; for example, an error of 4 halves it.
+				if (SD.WorkingError >= ERRUPPERBOUND)
 				{
 					SD.DefaultDx.Val = SD.DefaultDx.Val / Math.Sqrt(SD.WorkingError);
 				}

@@ -321,6 +321,10 @@ namespace ModelSolver {
 					}
 				} // catch
 			catch {
+				// Any other error fails the settle too, so pages come back and the controller is told.
+				PageManager.TurnOn ();
+				StatusBarManager.AddText ("Failed");
+				IPC_Out_SettleFailed.Report ();
 				}
 			}//Solve
 
@@ -822,11 +826,11 @@ namespace ModelSolver {
 				foreach (Eq_IntBase EInt in Ints) {
 					EInt.ValidateInputs (EI);
 					}//foreach
+				AllInputsValidated=true;
 				}//try
 			catch (Eq_IntData EI2) {
 				MsgBox.Show (EI2.Name + " failed to validate.");
 				}//catch
-			AllInputsValidated=true;
 			}
 
 

@@ -37,9 +37,7 @@ namespace ModelSolver
 
 			VV = new Var_Var ();
 			VV.AddName ( SystemNames.Pi);
-			// Pi is stored rounded to four decimal places, so trigonometry built on it carries
-			// that rounding error.
-			VV.AddVal ( 3.1416);
+			VV.AddVal ( System.Math.PI);
 			VV.IsReadOnly = true;
 
 			VV = new Var_Var ();

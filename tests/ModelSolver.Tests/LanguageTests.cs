@@ -98,17 +98,17 @@ namespace ModelSolver.Tests
         [Fact]
         public void CalcLagUpdatesTheLag()
         {
-            // With rate 0 the lag takes its input at every update; without calclag it keeps its IC.
+            // At rate 2 the lag moves from 1 toward its input 5 as 5 - 4 e^-2x; without calclag it keeps its IC.
             Load(Model("Lags", "<equations>"
                 + "<lag><name>L</name><outputname>y</outputname><initialval>1</initialval><inputname>in</inputname><rateconstname>r</rateconstname></lag>"
                 + "<lag><name>M</name><outputname>w</outputname><initialval>1</initialval><inputname>in2</inputname><rateconstname>r2</rateconstname></lag>"
-                + "</equations><definitions><block><name>D</name><def><name>in</name><val>5</val></def><def><name>r</name><val>0</val></def>"
+                + "</equations><definitions><block><name>D</name><def><name>in</name><val>5</val></def><def><name>r</name><val>2</val></def>"
                 + "<def><name>in2</name><val>5</val></def><def><name>r2</name><val>0</val></def><calclag>y</calclag></block></definitions>",
                 "<dervs>D</dervs>"));
             Restart();
             Assert.Equal(1, Solver.Value("Lags.y"));
             Assert.Contains("<solutiondone/>", GoFor("1", "1"));
-            Assert.Equal(5, Solver.Value("Lags.y"));
+            Near(5 - 4 * Math.Exp(-2), "Lags.y", 1e-6);
             Assert.Equal(1, Solver.Value("Lags.w"));
         }
 

@@ -62,24 +62,32 @@ namespace ModelSolver.Tests
             Assert.InRange(Math.Abs(Value("y") - Math.Exp(-1)), 0, 1.5e-4 * Solver.Value("System.Steps"));
             Assert.Contains("<solutiondone/>", Send(Go("goto", 0.75, 0.25)));
             Assert.Equal(1.5, Solver.Value("System.X"), 12);
+            // y' = 3y from 1 with a limit of 3: a first step of 1 errs by exactly 1.5 limits and must shrink.
+            Load(Model("<equations><diffeq><name>E</name><integralname>y</integralname><initialval>1</initialval>"
+                + "<dervname>dy</dervname><errorlim>3</errorlim></diffeq></equations>"
+                + "<definitions>" + Block("D", Def("dy", "3 * y")) + "</definitions>", "<dervs>S.D</dervs>"));
+            Assert.Contains("<solutiondone/>", Send(Go("gofor", 1, 100)));
+            Assert.Equal(1, Solver.Value("System.X"), 12);
         }
 
         [Fact]
         public void StopSolutionEndsTheRunningSolutionOnly()
         {
             Load(Decay);
-            // The stop is written as the controller writes it: once the run has moved.
+            // The stop is written as the controller writes it: once the run has moved, and whole,
+            // so the solver never reads a file that is still empty.
             Var_Base X = Var_Base.Get(SystemNames.X);
             System.Threading.Thread Controller = new System.Threading.Thread(() =>
             {
                 while (X.Val == 0) System.Threading.Thread.Sleep(1);
-                System.IO.File.WriteAllText(IPC_Pipe.In, "<solverin><stopsolution/></solverin>");
+                System.IO.File.WriteAllText(IPC_Pipe.In + ".tmp", "<solverin><stopsolution/></solverin>");
+                System.IO.File.Move(IPC_Pipe.In + ".tmp", IPC_Pipe.In);
             });
             Controller.Start();
             string Reply = Send(Go("gofor", 1000, 0.01));
             Assert.Contains("<solutionstopped/>", Reply);
             Assert.DoesNotContain("<solutiondone/>", Reply);
-            Assert.InRange(Solver.Value("System.X"), 0.01, 999);
+            Assert.InRange(Solver.Value("System.X"), double.Epsilon, 999);
             Reply = Send(Go("gofor", 1, 1));
             Assert.Contains("<solutiondone/>", Reply);
             Assert.DoesNotContain("<solutionstopped/>", Reply);
@@ -140,14 +148,14 @@ namespace ModelSolver.Tests
                 + "<impliciteq><name>I</name><startname>u</startname><initialval>0</initialval><endname>ue</endname><errorlim>0.000001</errorlim></impliciteq></equations>"
                 + "<functions><curve><name>Sq</name><point><x>0</x><y>0</y><slope>0</slope></point><point><x>2</x><y>4</y><slope>4</slope></point></curve></functions>"
                 + "<definitions>" + Block("C", "<timer><name>t</name><val>0.25</val><state>DOWN</state></timer>")
-                + Block("D", Def("gin", "1") + Def("gk", "-1") + "<calclag>g</calclag>"
+                + Block("D", Def("gin", "1") + Def("gk", "1") + "<calclag>g</calclag>"
                     + "<implicitmath><name>u</name>" + Def("ue", "10 - u") + "</implicitmath>" + Def("c", "Sq [ 1.5 ]"))
                 + "</definitions>", "<context>S.C</context><dervs>S.D</dervs>");
             for (int i = 0; i < 2; i++)
             {
                 Load(Text);
                 Assert.Contains("<solutiondone/>", Send(Go("gofor", 1, 1)));
-                Assert.Equal(1, Value("g"), 6);
+                Assert.Equal(1 - Math.Exp(-1), Value("g"), 6);
                 Assert.Equal(5, Value("u"), 5);
                 Assert.Equal(2.25, Value("c"), 12);
                 Assert.Equal(-0.75, Value("t"), 9);
