@@ -77,5 +77,5 @@ public override void Calc(RunData RD)
 	}//EndBranchCalc
 //....................................................................................
 
-}//End Class W_AndIf
+}//End Class Work_AndIf
 }//end namespace
