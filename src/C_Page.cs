@@ -7,9 +7,9 @@ namespace ModelSolver
 	//################################################################
 	public class C_Page
 	{
-		public static void AddMessage(PData PD)
+		public static void AddPage(PData PD)
 		{
-			// A new Work_Page is made for each message.
+			// A new Work_Page is made for each page tag.
 			Work_Page WP = new Work_Page();
 			WP.AddPage(PD.Content);
 		}

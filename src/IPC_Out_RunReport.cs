@@ -13,65 +13,65 @@ public IPC_Out_RunReport(){}
 /// </summary>
 public static void Make(RunData RD)
 {
-string A,B,C,D,E,F,G,H,I,J,K,L,M,P;
+string App,Topic,Filename,Directory,Block,Element,Parent,Math,Variable,Value,Error,ErrorNo,Comment,Report;
 
 string OB="<application>";
 string CB="</application>"+nl;
-A=OB+RD.Application+CB;
+App=OB+RD.Application+CB;
 
 OB="<topic>";
 CB="</topic>"+nl;
-B=OB+RD.Topic+CB;
+Topic=OB+RD.Topic+CB;
 
 OB="<filename>";
 CB="</filename>"+nl;
-C=OB+RD.FileName+CB;
+Filename=OB+RD.FileName+CB;
 
 OB="<directory>";
 CB="</directory>"+nl;
-D=OB+RD.Directory+CB;
+Directory=OB+RD.Directory+CB;
 
 OB="<block>";
 CB="</block>"+nl;
-E=OB+RD.Block+CB;
+Block=OB+RD.Block+CB;
 
 OB="<element>";
 CB="</element>"+nl;
-F=OB+RD.Element+CB;
+Element=OB+RD.Element+CB;
 
 OB="<parent>";
 CB="</parent>"+nl;
-G=OB+RD.Parent+CB;
+Parent=OB+RD.Parent+CB;
 
 OB="<math>";
 CB="</math>"+nl;
-H=OB+RD.Math+CB;
+Math=OB+RD.Math+CB;
 
 OB="<variable>";
 CB="</variable>"+nl;
-I=OB+RD.Variable+CB;
+Variable=OB+RD.Variable+CB;
 
 OB="<value>";
 CB="</value>"+nl;
-J=OB+RD.Value+CB;
+Value=OB+RD.Value+CB;
 
 OB="<error>";
 CB="</error>"+nl;
-K=OB+RD.Error+CB;
+Error=OB+RD.Error+CB;
 
 OB="<errorno>";
 CB="</errorno>"+nl;
-L=OB+RD.ErrorNo+CB;
+ErrorNo=OB+RD.ErrorNo+CB;
 
 OB="<comment>";
 CB="</comment>"+nl;
-M=OB+RD.Comment+CB;
+Comment=OB+RD.Comment+CB;
 
 OB="<runreport>"+nl;
 CB="</runreport>"+nl;
-P=OB+A+B+C+D+E+F+G+H+I+J+K+L+M+CB;
+Report=OB+App+Topic+Filename+Directory+Block+Element+Parent+Math+Variable+Value+Error+ErrorNo+Comment+CB;
 
- IPC_OutBox.AddContent(P);
+ IPC_OutBox.AddContent(Report);
 } // Make
 } // IPC_Out_RunReport
 } // ModelSolver

@@ -20,8 +20,8 @@ if(PD.EndOfFile)
 PTagStack.Reset(); // reset to root
 PTagStack.InstallRoot(PD.SchemaRoot);
 
-bool FileProcessing=false;
-while(!FileProcessing)
+bool Done=false;
+while(!Done)
  {
  PD.PrepForElement();
  PTools.CanBump(PD);
@@ -58,7 +58,7 @@ while(!FileProcessing)
      if(PFileStack.IsEmpty())
        {
        PositionFound=true;
-       FileProcessing=true; // every thing is done, so shut down
+       Done=true; // every thing is done, so shut down
        }
      else
        {
@@ -70,7 +70,7 @@ while(!FileProcessing)
      PositionFound=true; // PosInFile is sitting on a valid open
      }
    } //  while !PositionFound
- } //while !FileProcessing
+ } //while !Done
 } // Call
  
 

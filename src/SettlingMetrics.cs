@@ -9,17 +9,17 @@ static string nl="\r\n";
 /// </summary>
 public static void Make(SolutionData SD)
 {
-string A,B,C,D,E,F,G,H;
+string SettlingTime,Tries,Steps,Retries,ElapsedTime,DefaultDx,BiggestDx,SmallestDx;
 
-A="Settling Time : "+Real.GetImage(SD.SolutionInterval.Val)+nl+nl;
-B="Tries : "+Real.GetImage(SD.Tries.Val)+nl;
-C="    Steps : "+Real.GetImage(SD.Steps.Val)+nl;
-D="    Retries : "+Real.GetImage(SD.Retries.Val)+nl+nl;
-E="Elapsed Time : "+SD.ElapsedTime.Val.ToString("f2")+nl+nl;
-F="Default Dx : "+Real.GetImage(SD.DefaultDx.Val)+nl+nl;
-G="Biggest Dx : "+Real.GetImage(SD.BiggestDx.Val)+nl;
-H="Smallest Dx : "+Real.GetImage(SD.SmallestDx.Val)+nl;
- IPC_Out_SettlingMetrics.Make(A+B+C+D+E+F+G+H);
+SettlingTime="Settling Time : "+Real.GetImage(SD.SolutionInterval.Val)+nl+nl;
+Tries="Tries : "+Real.GetImage(SD.Tries.Val)+nl;
+Steps="    Steps : "+Real.GetImage(SD.Steps.Val)+nl;
+Retries="    Retries : "+Real.GetImage(SD.Retries.Val)+nl+nl;
+ElapsedTime="Elapsed Time : "+SD.ElapsedTime.Val.ToString("f2")+nl+nl;
+DefaultDx="Default Dx : "+Real.GetImage(SD.DefaultDx.Val)+nl+nl;
+BiggestDx="Biggest Dx : "+Real.GetImage(SD.BiggestDx.Val)+nl;
+SmallestDx="Smallest Dx : "+Real.GetImage(SD.SmallestDx.Val)+nl;
+ IPC_Out_SettlingMetrics.Make(SettlingTime+Tries+Steps+Retries+ElapsedTime+DefaultDx+BiggestDx+SmallestDx);
 } // Make
 } // SettlingMetrics 
 

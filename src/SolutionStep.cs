@@ -36,7 +36,7 @@ namespace ModelSolver
 		{
 			bool Once = true;
 			SD.Done = false;
-			double XX = SD.X.Val;
+			double StartX = SD.X.Val;
 			// Decrease or increase the size of the step.
 
 			if ((!Truncated) && (SD.WorkingError < ERRLOWERBOUND))
@@ -119,7 +119,7 @@ namespace ModelSolver
 				
 				// X is always rebuilt from its value at the start of the step, so retries do not
 				// accumulate.
-				SD.X.Val = XX + SD.Dx.Val;
+				SD.X.Val = StartX + SD.Dx.Val;
 				
 				Var_TimerVar.Advance(SD.Dx.Val);
 

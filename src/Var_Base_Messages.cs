@@ -72,15 +72,15 @@ namespace ModelSolver
 		public static void RequestData(Var_Base Var)
 		{
 			string nl = Environment.NewLine;
-			string T1 = "Name : " + Var.Name + nl;
-			string T2 = "Type : " + Var.Type + nl + nl;
-			string T3 = "Current Value : " + Real.GetImage(Var.Val) + nl;
-			string T4 = "Initial Value : " + Real.GetImage(Var.IC) + nl;
-			string T5 = "Is Defined? " + Var.IsDefined.ToString() + nl;
-			string T6 = "Can Change Value? " + Var.CanChangeValue.ToString() + nl;
-			string T7 = "Is Read Only? " + Var.IsReadOnly.ToString() + nl + nl;
+			string sName = "Name : " + Var.Name + nl;
+			string sType = "Type : " + Var.Type + nl + nl;
+			string sVal = "Current Value : " + Real.GetImage(Var.Val) + nl;
+			string sIC = "Initial Value : " + Real.GetImage(Var.IC) + nl;
+			string sIsDefined = "Is Defined? " + Var.IsDefined.ToString() + nl;
+			string sCanChangeVal = "Can Change Value? " + Var.CanChangeValue.ToString() + nl;
+			string sIsReadOnly = "Is Read Only? " + Var.IsReadOnly.ToString() + nl + nl;
 
-			string Data = T1 + T2 + T3 + T4 + T5 + T6 + T7 + Var.ExtraData();
+			string Data = sName + sType + sVal + sIC + sIsDefined + sCanChangeVal + sIsReadOnly + Var.ExtraData();
             IPC_Out_VarData.Make(Data);
 		}
 

@@ -82,8 +82,8 @@ public class WorkEntryPoint {
 	public static void CalcActionButton(RunData RD) {
 		// Unlike the other entry points, nothing is cached here: the block named by RD.WorkingName
 		// is looked up on every call.
-		WorkBlock Test = WorkBlock.Get(RD);
-		Test.Calc();
+		WorkBlock Block = WorkBlock.Get(RD);
+		Block.Calc();
 	}
 //------------------------------------------------------------------------------
 } }

@@ -56,9 +56,9 @@ public override void Calc(RunData RD)
 		{
 		M.Calc(RD);
 		}
-	double N = MathStack.Pop(RD);
+	double Sense = MathStack.Pop(RD);
 	// Exactly zero means false; any other value, NaN included, means true.
-	if(N == 0.0)
+	if(Sense == 0.0)
 		{
 		foreach(Work_Base W in Falses)
 			{

@@ -54,8 +54,8 @@ namespace ModelSolver
 				math.Calc(RD);
 
 			//if the condition is satisfied
-			double temp = MathStack.Pop(RD);
-			if (temp != 0)
+			double Sense = MathStack.Pop(RD);
+			if (Sense != 0)
 			{
 				RD.Done = true;
 				foreach (Work_Base work in Works)
