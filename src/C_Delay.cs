@@ -67,8 +67,7 @@ namespace ModelSolver
 		//a callout
 		public static void AddErrorLim(PData PD)
 		{
-			double tmpVal = CTools.GetNumber(PD);
-			DL.AddErrorLim(tmpVal);
+			DL.AddErrorLim(CTools.GetNumber(PD));
 		}
 
 		//a callout

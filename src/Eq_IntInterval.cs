@@ -19,9 +19,8 @@ namespace ModelSolver
 					RD.Variable = "System.Dx";
 					SystemDx    = Var_Base_RunTime.Get(RD);
 				}
-				catch(RunData ErrRD)
+				catch(RunData RD)
 				{
-					RunData RD = ErrRD;
 					IPC_Out_RunReport.Make(RD);
 				}
 			}

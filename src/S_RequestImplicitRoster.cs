@@ -11,8 +11,7 @@ namespace ModelSolver
 		{
 			// The constructor links the tag into the tag chain. The empty tag runs its callout
 			// once for each occurrence.
-			STag Tag_requestimplicitroster = 
-				new STag("requestimplicitroster/",
+			new STag("requestimplicitroster/",
 				STag.Types.EMPTYTAG, STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER,
 				IPC_In_RequestImplicitRoster.Empty);
 		}

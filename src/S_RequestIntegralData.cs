@@ -13,13 +13,11 @@ namespace ModelSolver
 		/// </summary>
 		public static void Make()
 		{
-			STag Tag_requestintegraldata = 
-				new STag("requestintegraldata", 
+			new STag("requestintegraldata", 
 				STag.Types.OPENTAG, STag.Processes.GETTEXT, STag.Permits.ANYNUMBER,
 				IPC_In_RequestIntegralData.Open);
 			// A close tag with a null callout only ends the nesting; it runs no action of its own.
-			STag Tag_slashrequestintegraldata = 
-				new STag("/requestintegraldata", 
+			new STag("/requestintegraldata", 
 				STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,
 				null);
 		}

@@ -36,13 +36,12 @@ namespace ModelSolver {
 
 
 		public static void Make () {
-			STag S;
-			S = new STag ("var",     STag.Types.OPENTAG,  STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (C_Var.Open));
-			S = new STag ("name",    STag.Types.OPENTAG,  STag.Processes.GETTEXT, STag.Permits.ONEONLY,   new STag.CalloutDelegate (C_Var.AddName));
-			S = new STag ("/name",   STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
-			S = new STag ("val",     STag.Types.OPENTAG,  STag.Processes.GETTEXT, STag.Permits.ZEROORONE, new STag.CalloutDelegate (C_Var.AddVal));
-			S = new STag ("/val",    STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
-			S = new STag ("/var", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+			new STag ("var",     STag.Types.OPENTAG,  STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (C_Var.Open));
+			new STag ("name",    STag.Types.OPENTAG,  STag.Processes.GETTEXT, STag.Permits.ONEONLY,   new STag.CalloutDelegate (C_Var.AddName));
+			new STag ("/name",   STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
+			new STag ("val",     STag.Types.OPENTAG,  STag.Processes.GETTEXT, STag.Permits.ZEROORONE, new STag.CalloutDelegate (C_Var.AddVal));
+			new STag ("/val",    STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
+			new STag ("/var", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
 			}
 
 
@@ -59,11 +58,11 @@ namespace ModelSolver {
 		
 		
 		public static void Make () {
-			STag S = new STag ("tree",     STag.Types.OPENTAG, STag.Processes.SKIPTEXT, STag.Permits.ZEROORONE, new STag.CalloutDelegate (C_Tree.Open));
+			new STag ("tree",     STag.Types.OPENTAG, STag.Processes.SKIPTEXT, STag.Permits.ZEROORONE, new STag.CalloutDelegate (C_Tree.Open));
 			S_Branch.Make ();
 			S_Leaf.Make ();
 			S_SeparatorBar.Make ();
-			S = new STag ("/tree",   STag.Types.CLOSETAG,  STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, new STag.CalloutDelegate (C_Tree.Close));
+			new STag ("/tree",   STag.Types.CLOSETAG,  STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, new STag.CalloutDelegate (C_Tree.Close));
 			}//Make
 
 
@@ -80,15 +79,14 @@ namespace ModelSolver {
 
 
 		public static void Make () {
-			STag S;
-			S = new STag ("timervar",     STag.Types.OPENTAG,  STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (C_TimerVar.Open));
-			S = new STag ("name",    STag.Types.OPENTAG,  STag.Processes.GETTEXT,  STag.Permits.ONEONLY,   new STag.CalloutDelegate (C_TimerVar.AddName));
-			S = new STag ("/name",   STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
-			S = new STag ("val",     STag.Types.OPENTAG,  STag.Processes.GETTEXT,  STag.Permits.ZEROORONE, new STag.CalloutDelegate (C_TimerVar.AddVal));
-			S = new STag ("/val",    STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
-			S = new STag ("state",   STag.Types.OPENTAG,  STag.Processes.GETTEXT,  STag.Permits.ZEROORONE, new STag.CalloutDelegate (C_TimerVar.AddState));
-			S = new STag ("/state",  STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
-			S = new STag ("/timervar", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+			new STag ("timervar",     STag.Types.OPENTAG,  STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (C_TimerVar.Open));
+			new STag ("name",    STag.Types.OPENTAG,  STag.Processes.GETTEXT,  STag.Permits.ONEONLY,   new STag.CalloutDelegate (C_TimerVar.AddName));
+			new STag ("/name",   STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
+			new STag ("val",     STag.Types.OPENTAG,  STag.Processes.GETTEXT,  STag.Permits.ZEROORONE, new STag.CalloutDelegate (C_TimerVar.AddVal));
+			new STag ("/val",    STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
+			new STag ("state",   STag.Types.OPENTAG,  STag.Processes.GETTEXT,  STag.Permits.ZEROORONE, new STag.CalloutDelegate (C_TimerVar.AddState));
+			new STag ("/state",  STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
+			new STag ("/timervar", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
 			}//Make
 
 
@@ -105,8 +103,7 @@ namespace ModelSolver {
 
 
 		public static void Make () {
-			STag S;
-			S = new STag ("requestvarroster/",  STag.Types.EMPTYTAG, STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (IPC_In_RequestVarRoster.Empty));
+			new STag ("requestvarroster/",  STag.Types.EMPTYTAG, STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (IPC_In_RequestVarRoster.Empty));
 			}
 
 
@@ -123,9 +120,8 @@ namespace ModelSolver {
 
 
 		public static void Make () {
-			STag S;
-			S = new STag ("requestimplicitdata",     STag.Types.OPENTAG,  STag.Processes.GETTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (IPC_In_RequestImplicitData.Open));
-			S = new STag ("/requestimplicitdata",  STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
+			new STag ("requestimplicitdata",     STag.Types.OPENTAG,  STag.Processes.GETTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (IPC_In_RequestImplicitData.Open));
+			new STag ("/requestimplicitdata",  STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
 			}
 
 
@@ -142,8 +138,7 @@ namespace ModelSolver {
 
 
 		public static void Make () {
-			STag S;
-			S = new STag ("requestcontrollerinfo/",  STag.Types.EMPTYTAG, STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (IPC_In_RequestControllerInfo.Empty));
+			new STag ("requestcontrollerinfo/",  STag.Types.EMPTYTAG, STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (IPC_In_RequestControllerInfo.Empty));
 			}
 
 
@@ -160,9 +155,8 @@ namespace ModelSolver {
 
 
 		public static void Make () {
-			STag S;
-			S = new STag ("displayfirst",    STag.Types.OPENTAG,  STag.Processes.GETTEXT, STag.Permits.ZEROORONE, new STag.CalloutDelegate (C_DisplayFirst.AddName));
-			S = new STag ("/displayfirst",   STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
+			new STag ("displayfirst",    STag.Types.OPENTAG,  STag.Processes.GETTEXT, STag.Permits.ZEROORONE, new STag.CalloutDelegate (C_DisplayFirst.AddName));
+			new STag ("/displayfirst",   STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
 			}
 
 
@@ -179,13 +173,12 @@ namespace ModelSolver {
 
 
 		public static void Make () {
-			STag S;
-			S = new STag ("def",     STag.Types.OPENTAG,  STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (C_Def.Open));
-			S = new STag ("name",    STag.Types.OPENTAG,  STag.Processes.GETTEXT, STag.Permits.ONEONLY,   new STag.CalloutDelegate (C_Def.AddName));
-			S = new STag ("/name",   STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
-			S = new STag ("val",     STag.Types.OPENTAG,  STag.Processes.GETTEXT, STag.Permits.ONEONLY,   new STag.CalloutDelegate (C_Def.AddVal));
-			S = new STag ("/val",    STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
-			S = new STag ("/def", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, new STag.CalloutDelegate (C_Def.Close));
+			new STag ("def",     STag.Types.OPENTAG,  STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (C_Def.Open));
+			new STag ("name",    STag.Types.OPENTAG,  STag.Processes.GETTEXT, STag.Permits.ONEONLY,   new STag.CalloutDelegate (C_Def.AddName));
+			new STag ("/name",   STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
+			new STag ("val",     STag.Types.OPENTAG,  STag.Processes.GETTEXT, STag.Permits.ONEONLY,   new STag.CalloutDelegate (C_Def.AddVal));
+			new STag ("/val",    STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
+			new STag ("/def", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, new STag.CalloutDelegate (C_Def.Close));
 			}
 
 
@@ -202,15 +195,14 @@ namespace ModelSolver {
 		
 		
 		public static void Make () {
-			STag S;
-			S = new STag ("control", STag.Types.OPENTAG,  STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (C_Control.Open));
+			new STag ("control", STag.Types.OPENTAG,  STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (C_Control.Open));
 			S_GoFor.Make () ;
 			S_GoTo.Make () ;
 			S_GoBar.Make () ;
 			S_InitialX.Make () ;
 			S_Scramble.Make () ;
 			S_SettlingTime.Make () ;
-			S = new STag ("/control", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, new STag.CalloutDelegate (C_Control.Close));
+			new STag ("/control", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, new STag.CalloutDelegate (C_Control.Close));
 			}//Make
 
 
@@ -227,13 +219,12 @@ namespace ModelSolver {
 
 
 		public static void Make () {
-			STag S;
-			S = new STag ("constant",     STag.Types.OPENTAG,  STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (C_Constant.Open));
-			S = new STag ("name",    STag.Types.OPENTAG,  STag.Processes.GETTEXT, STag.Permits.ONEONLY,   new STag.CalloutDelegate (C_Constant.AddName));
-			S = new STag ("/name",   STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
-			S = new STag ("val",     STag.Types.OPENTAG,  STag.Processes.GETTEXT, STag.Permits.ONEONLY,   new STag.CalloutDelegate (C_Constant.AddVal));
-			S = new STag ("/val",    STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
-			S = new STag ("/constant", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+			new STag ("constant",     STag.Types.OPENTAG,  STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (C_Constant.Open));
+			new STag ("name",    STag.Types.OPENTAG,  STag.Processes.GETTEXT, STag.Permits.ONEONLY,   new STag.CalloutDelegate (C_Constant.AddName));
+			new STag ("/name",   STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
+			new STag ("val",     STag.Types.OPENTAG,  STag.Processes.GETTEXT, STag.Permits.ONEONLY,   new STag.CalloutDelegate (C_Constant.AddVal));
+			new STag ("/val",    STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY,   null);
+			new STag ("/constant", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
 			}//Make
 
 
@@ -1545,8 +1536,7 @@ namespace ModelSolver {
 
 
 		public static void Make () {
-			STag S;
-			S=new STag ("usevaluesframe/",  STag.Types.EMPTYTAG, STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (IPC_In_UseValuesFrame.Empty));
+			new STag ("usevaluesframe/",  STag.Types.EMPTYTAG, STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (IPC_In_UseValuesFrame.Empty));
 			}
 
 
@@ -1561,13 +1551,12 @@ namespace ModelSolver {
 		
 	
 		public static void Make () {
-			STag S;
-			S = new STag ("showpanelname",   STag.Types.OPENTAG,  STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (C_ShowPanelName.Open));
-			S = new STag ("row",   STag.Types.OPENTAG,  STag.Processes.GETTEXT,  STag.Permits.ONEONLY, new STag.CalloutDelegate (C_ShowPanelName.AddRow));
-			S = new STag ("/row",  STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
-			S = new STag ("col",   STag.Types.OPENTAG,  STag.Processes.GETTEXT,  STag.Permits.ONEONLY, new STag.CalloutDelegate (C_ShowPanelName.AddCol));
-			S = new STag ("/col",  STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
-			S = new STag ("/showpanelname", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, new STag.CalloutDelegate (C_ShowPanelName.Close));
+			new STag ("showpanelname",   STag.Types.OPENTAG,  STag.Processes.SKIPTEXT, STag.Permits.ANYNUMBER, new STag.CalloutDelegate (C_ShowPanelName.Open));
+			new STag ("row",   STag.Types.OPENTAG,  STag.Processes.GETTEXT,  STag.Permits.ONEONLY, new STag.CalloutDelegate (C_ShowPanelName.AddRow));
+			new STag ("/row",  STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+			new STag ("col",   STag.Types.OPENTAG,  STag.Processes.GETTEXT,  STag.Permits.ONEONLY, new STag.CalloutDelegate (C_ShowPanelName.AddCol));
+			new STag ("/col",  STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, null);
+			new STag ("/showpanelname", STag.Types.CLOSETAG, STag.Processes.SKIPTEXT, STag.Permits.ONEONLY, new STag.CalloutDelegate (C_ShowPanelName.Close));
 			}// Make
 		
 		

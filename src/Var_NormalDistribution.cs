@@ -59,13 +59,11 @@ namespace ModelSolver
 
       public override string ExtraData()
         {
-	 string ExtraData;
 	 string nl = "\r\n";
 
-	 ExtraData = nl +
+	 return nl +
                      "Mean : " + Real.GetImage(Mean) + nl +
 	             "Standard Deviation : " + Real.GetImage(StdDev) + nl ;
-	 return ExtraData;
         }
      }
   }
