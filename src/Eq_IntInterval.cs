@@ -16,7 +16,7 @@ namespace ModelSolver
 				try
 				{
 					RunData RD  = new RunData();
-					RD.Variable = "System.Dx";
+					RD.Variable = SystemNames.Dx;
 					SystemDx    = Var_Base_RunTime.Get(RD);
 				}
 				catch(RunData RD)

@@ -113,7 +113,7 @@ namespace ModelSolver
          INI_Manager.WindowLeft = Normal.X;
          INI_Manager.WindowTop = Normal.Y;
 
-         INI_Manager.WindowState = 0;  // MainWindow only works to restore the "Normal" state.
+         INI_Manager.WindowState = (int)FormWindowState.Normal;  // MainWindow only works to restore the "Normal" state.
 
          IPC_Pipe.Close();
 

@@ -47,7 +47,7 @@ namespace ModelSolver
 			// named T_State.
 			StateHolder.AddName(Name + Ext);
 			StateHolder.AddType("State Holder");
-			StateHolder.AddVal(0);	// Initializes state to "off" in case
+			StateHolder.AddVal((double) TimerVarTools.States.OFF);	// Initializes state to "off" in case
 									// we're calling from inside a tsgroup.
 		}
 
